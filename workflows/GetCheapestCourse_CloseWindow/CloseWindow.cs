@@ -1,0 +1,6 @@
+namespace GetCheapestCourse
+{
+    public class CloseWindow : System.Activities.Activity
+    {
+    }
+}

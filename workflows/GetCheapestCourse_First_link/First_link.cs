@@ -1,0 +1,6 @@
+namespace GetCheapestCourse
+{
+    public class First_link : System.Activities.Activity
+    {
+    }
+}

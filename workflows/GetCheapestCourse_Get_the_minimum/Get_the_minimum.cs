@@ -1,0 +1,6 @@
+namespace GetCheapestCourse
+{
+    public class Get_the_minimum : System.Activities.Activity
+    {
+    }
+}

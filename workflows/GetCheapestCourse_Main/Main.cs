@@ -1,0 +1,6 @@
+namespace GetCheapestCourse
+{
+    public class Main : System.Activities.Activity
+    {
+    }
+}

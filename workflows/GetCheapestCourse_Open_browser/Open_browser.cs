@@ -1,0 +1,6 @@
+namespace GetCheapestCourse
+{
+    public class Open_browser : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace GetCheapestCourse
+{
+    public class Second_link : System.Activities.Activity
+    {
+    }
+}

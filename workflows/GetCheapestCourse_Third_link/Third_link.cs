@@ -1,0 +1,6 @@
+namespace GetCheapestCourse
+{
+    public class Third_link : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace GetCheapestCourse
+{
+    public class UdemyWebSiteProject : System.Activities.Activity
+    {
+    }
+}

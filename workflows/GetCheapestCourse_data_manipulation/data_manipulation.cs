@@ -1,0 +1,6 @@
+namespace GetCheapestCourse
+{
+    public class data_manipulation : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace GetCheapestCourse
+{
+    public class extract_data : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace GetCheapestCourse
+{
+    public class print_the_minimum_price : System.Activities.Activity
+    {
+    }
+}

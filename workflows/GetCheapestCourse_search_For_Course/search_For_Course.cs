@@ -1,0 +1,6 @@
+namespace GetCheapestCourse
+{
+    public class search_For_Course : System.Activities.Activity
+    {
+    }
+}
